@@ -6,8 +6,7 @@ public class CarObject : MonoBehaviour
 
     void Update()
     {
-        // Uses the fixed timestep rather than frame time, so spin speed per second rises with
-        // frame rate; X stays at -90 and Z at 0.
-        transform.eulerAngles = new Vector3(-90, transform.eulerAngles.y + Time.fixedDeltaTime * speed, 0);
+        // Turns speed degrees a second about Y at any frame rate; X stays at -90 and Z at 0.
+        transform.eulerAngles = new Vector3(-90, transform.eulerAngles.y + Time.deltaTime * speed, 0);
     }
 }
