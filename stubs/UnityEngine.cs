@@ -39,10 +39,7 @@ public static class Time
 
 public static class Application
 {
-    public static event System.Action quitting;
-
     public static void Quit()
     {
-        quitting?.Invoke();
     }
 }
